@@ -12,8 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 	/// stripping from removing them. Because they survive, the operators and generic invoker types
 	/// they mention also stay in the build.
 	/// </summary>
-	[Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
 		/// <summary>
 		/// This method and every one after it follow the same pattern for one inherited operator on
 		/// one asset type. To cover another type, add a method with the same body and a new name.

@@ -2,7 +2,6 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     using UnityEngine.Scripting;
 
-    [Preserve]
     public partial class AotStubs
     {
         /// <summary>
