@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
-using Unity.VisualScripting.Generated.Aot;
 using UnityEngine.Scripting;
 using Xunit;
 
