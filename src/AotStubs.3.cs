@@ -597,9 +597,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 
 		/// <summary>
-		/// The signal track has existence and equality stubs but no inequality stub in this class.
-		/// A graph that calls inequality through this type relies on another stub that references
-		/// the same UnityEngine.Object operator, such as the other inequality stubs here.
+		/// The signal track has existence and equality stubs in this file. Its inequality stub
+		/// opens AotStubs.4.cs, which holds more of this class.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit() { 
