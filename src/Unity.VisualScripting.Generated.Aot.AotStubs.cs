@@ -28,15 +28,15 @@ namespace Unity.VisualScripting.Generated.Aot
 				// Boolean return. Without it, a graph that builds this invoker by reflection at
 				// runtime would find no compiled code for it. The type arguments must match the
 				// operator's signature exactly, or a different instantiation gets generated.
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				// The first argument is null because the operator is static and has no instance.
 				// The call references the typed overload with the two operands, so its
 				// instantiated method body is generated as well.
-				StaticFunction.Invoke(null, panelSettings1, panelSettings2);
+				invoker.Invoke(null, panelSettings1, panelSettings2);
 				// The target-only overload is referenced separately, so its instantiated body is
 				// also generated and kept. Removing either call could strip the matching overload
 				// from the build.
-				StaticFunction.Invoke(null);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -51,9 +51,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				// With both operands null, != yields false; only the reference to op_Inequality
 				// matters.
 				bool result = (panelSettings1 != panelSettings2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, panelSettings1, panelSettings2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, panelSettings1, panelSettings2);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -71,11 +71,11 @@ namespace Unity.VisualScripting.Generated.Aot
 				bool result = (bool)comp;
 				// One parameter plus a Boolean return, so this is a different generic
 				// instantiation from the two-operand stubs. It needs its own construction here.
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				// Again a null target for a static member, with the single operand passed through
 				// the typed overload.
-				StaticFunction.Invoke(null, comp);
-				StaticFunction.Invoke(null);
+				invoker.Invoke(null, comp);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object uidocument1 = null;
 				UnityEngine.Object uidocument2 = null;
 				bool result = (uidocument1 == uidocument2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, uidocument1, uidocument2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, uidocument1, uidocument2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object uidocument1 = null;
 				UnityEngine.Object uidocument2 = null;
 				bool result = (uidocument1 != uidocument2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, uidocument1, uidocument2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, uidocument1, uidocument2);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object comp = null;
 				bool result = (bool)comp;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, comp);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, comp);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object uirenderer1 = null;
 				UnityEngine.Object uirenderer2 = null;
 				bool result = (uirenderer1 == uirenderer2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, uirenderer1, uirenderer2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, uirenderer1, uirenderer2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -136,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object uirenderer1 = null;
 				UnityEngine.Object uirenderer2 = null;
 				bool result = (uirenderer1 != uirenderer2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, uirenderer1, uirenderer2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, uirenderer1, uirenderer2);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object c = null;
 				bool result = (bool)c;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, c);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, c);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x == y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x != y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object c = null;
 				bool result = (bool)c;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, c);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, c);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x == y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -208,9 +208,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x != y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object comp = null;
 				bool result = (bool)comp;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, comp);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, comp);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object a = null;
 				UnityEngine.Object b = null;
 				bool result = (a == b);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, a, b);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, a, b);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -244,9 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object a = null;
 				UnityEngine.Object b = null;
 				bool result = (a != b);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, a, b);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, a, b);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -257,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object c = null;
 				bool result = (bool)c;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, c);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, c);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x == y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x != y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object c = null;
 				bool result = (bool)c;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, c);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, c);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x == y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x != y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -328,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object comp = null;
 				bool result = (bool)comp;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, comp);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, comp);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x == y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x != y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object comp = null;
 				bool result = (bool)comp;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, comp);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, comp);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x == y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x != y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object comp = null;
 				bool result = (bool)comp;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, comp);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, comp);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object a = null;
 				UnityEngine.Object b = null;
 				bool result = (a == b);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, a, b);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, a, b);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object a = null;
 				UnityEngine.Object b = null;
 				bool result = (a != b);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, a, b);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, a, b);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object comp = null;
 				bool result = (bool)comp;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, comp);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, comp);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object a = null;
 				UnityEngine.Object b = null;
 				bool result = (a == b);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, a, b);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, a, b);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -453,9 +453,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object a = null;
 				UnityEngine.Object b = null;
 				bool result = (a != b);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, a, b);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, a, b);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x == y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object x = null;
 				UnityEngine.Object y = null;
 				bool result = (x != y);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, x, y);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, x, y);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object ChatController1 = null;
 				UnityEngine.Object ChatController2 = null;
 				bool result = (ChatController1 == ChatController2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, ChatController1, ChatController2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, ChatController1, ChatController2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object ChatController1 = null;
 				UnityEngine.Object ChatController2 = null;
 				bool result = (ChatController1 != ChatController2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, ChatController1, ChatController2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, ChatController1, ChatController2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object DropdownSample1 = null;
 				UnityEngine.Object DropdownSample2 = null;
 				bool result = (DropdownSample1 == DropdownSample2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, DropdownSample1, DropdownSample2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, DropdownSample1, DropdownSample2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object DropdownSample1 = null;
 				UnityEngine.Object DropdownSample2 = null;
 				bool result = (DropdownSample1 != DropdownSample2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, DropdownSample1, DropdownSample2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, DropdownSample1, DropdownSample2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -567,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object EnvMapAnimator1 = null;
 				UnityEngine.Object EnvMapAnimator2 = null;
 				bool result = (EnvMapAnimator1 == EnvMapAnimator2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, EnvMapAnimator1, EnvMapAnimator2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, EnvMapAnimator1, EnvMapAnimator2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object EnvMapAnimator1 = null;
 				UnityEngine.Object EnvMapAnimator2 = null;
 				bool result = (EnvMapAnimator1 != EnvMapAnimator2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, EnvMapAnimator1, EnvMapAnimator2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, EnvMapAnimator1, EnvMapAnimator2);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -614,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object TMP_DigitValidator1 = null;
 				UnityEngine.Object TMP_DigitValidator2 = null;
 				bool result = (TMP_DigitValidator1 == TMP_DigitValidator2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, TMP_DigitValidator1, TMP_DigitValidator2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, TMP_DigitValidator1, TMP_DigitValidator2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object TMP_DigitValidator1 = null;
 				UnityEngine.Object TMP_DigitValidator2 = null;
 				bool result = (TMP_DigitValidator1 != TMP_DigitValidator2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, TMP_DigitValidator1, TMP_DigitValidator2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, TMP_DigitValidator1, TMP_DigitValidator2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object TMP_PhoneNumberValidator1 = null;
 				UnityEngine.Object TMP_PhoneNumberValidator2 = null;
 				bool result = (TMP_PhoneNumberValidator1 == TMP_PhoneNumberValidator2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, TMP_PhoneNumberValidator1, TMP_PhoneNumberValidator2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, TMP_PhoneNumberValidator1, TMP_PhoneNumberValidator2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object TMP_PhoneNumberValidator1 = null;
 				UnityEngine.Object TMP_PhoneNumberValidator2 = null;
 				bool result = (TMP_PhoneNumberValidator1 != TMP_PhoneNumberValidator2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, TMP_PhoneNumberValidator1, TMP_PhoneNumberValidator2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, TMP_PhoneNumberValidator1, TMP_PhoneNumberValidator2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -667,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -678,9 +678,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object TMP_TextEventHandler1 = null;
 				UnityEngine.Object TMP_TextEventHandler2 = null;
 				bool result = (TMP_TextEventHandler1 == TMP_TextEventHandler2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, TMP_TextEventHandler1, TMP_TextEventHandler2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, TMP_TextEventHandler1, TMP_TextEventHandler2);
+				invoker.Invoke(null);
 			}
 
 			[UnityEngine.Scripting.Preserve]
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				UnityEngine.Object TMP_TextEventHandler1 = null;
 				UnityEngine.Object TMP_TextEventHandler2 = null;
 				bool result = (TMP_TextEventHandler1 != TMP_TextEventHandler2);
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, TMP_TextEventHandler1, TMP_TextEventHandler2);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, TMP_TextEventHandler1, TMP_TextEventHandler2);
+				invoker.Invoke(null);
 			}
 
 			/// <summary>
@@ -703,9 +703,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				UnityEngine.Object exists = null;
 				bool result = (bool)exists;
-				var StaticFunction = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-				StaticFunction.Invoke(null, exists);
-				StaticFunction.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+				invoker.Invoke(null, exists);
+				invoker.Invoke(null);
 			}
 		}
 	}
