@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		/// <summary>
 		/// The signal track has existence and equality stubs in this file. Its inequality stub
-		/// opens AotStubs.4.cs, which holds more of this class.
+		/// opens AotStubs.TimelineVisualScriptingAndUI.cs, which holds more of this class.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit() { 
